@@ -1,0 +1,87 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ThreePhaseVerticalSepSizingTrial;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ThreePhaseVerticalSepSizingTrial.Tests
+{
+    /// <summary>
+    /// Drives the form through its controls, as a user would.
+    /// </summary>
+    static class Ui
+    {
+        /// <summary>Opens the window as Program.Main does (Application.Run shows it).</summary>
+        public static Calc_Form Start()
+        {
+            var form = new Calc_Form();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public static string Text(Form form, string name)
+        {
+            return Find<Control>(form, name).Text;
+        }
+
+        public static void Type(Form form, string name, string text)
+        {
+            Find<Control>(form, name).Text = text;
+        }
+
+        public static void Click(Form form, string name)
+        {
+            Find<Button>(form, name).PerformClick();
+        }
+
+        public static void Choose(Form form, string name, string item)
+        {
+            var list = Find<ComboBox>(form, name);
+            list.SelectedIndex = list.FindStringExact(item);
+        }
+
+        public static void Menu(Form form, string name)
+        {
+            ((MenuStrip)form.MainMenuStrip).Items.Cast<ToolStripMenuItem>()
+                .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
+        }
+
+        /// <summary>Raises a protected On* method of a control, so that its wired handlers run.</summary>
+        public static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// Runs an action that may open a modal window; a timer closes the first one that opens,
+        /// after answer (if any) has acted on it. Returns the message box text, or null if none opened.
+        /// </summary>
+        public static string Modal(Form owner, Action action, Action<Form> answer = null)
+        {
+            string seen = null;
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != owner && f.Visible && f.Modal);
+                if (dialog == null) return;
+                timer.Stop();
+                var text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                seen = text != null ? (string)text.GetValue(dialog) : dialog.Text;
+                if (answer != null) answer(dialog); else dialog.Close();
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
+    }
+}

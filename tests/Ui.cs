@@ -38,15 +38,21 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
             Find<Control>(form, name).Text = text;
         }
 
-        public static void Click(Form form, string name)
+        /// <summary>Clicks a button on its sheet; returns the text of a message box it showed (closed), else null.</summary>
+        public static string Click(Form form, string name)
         {
-            Find<Button>(form, name).PerformClick();
+            var button = Find<Button>(form, name);
+            var sheet = button.Parent as TabPage;
+            if (sheet != null)
+                ((TabControl)sheet.Parent).SelectedTab = sheet;
+            return Modal(form, () => button.PerformClick());
         }
 
-        public static void Choose(Form form, string name, string item)
+        /// <summary>Chooses an item of a list; returns the text of a message box it showed, else null.</summary>
+        public static string Choose(Form form, string name, string item)
         {
             var list = Find<ComboBox>(form, name);
-            list.SelectedIndex = list.FindStringExact(item);
+            return Modal(form, () => list.SelectedIndex = list.FindStringExact(item));
         }
 
         public static void Menu(Form form, string name)

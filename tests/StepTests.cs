@@ -17,14 +17,20 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
             new[] { "Di_TB", "48" },
             new[] { "J1_Limit_TB", "1000" },
             new[] { "J2_Limit_TB", "3750" },
+            new[] { "th1_TB", "10", "tl1_TB", "10", "tl3_TB", "5", "Dph_TB", "150", "Dpl_TB", "200" },
+            new[] { "h1_TB", "6", "h2_TB", "6", "h3_TB", "12", "h4_TB", "6", "h5_TB", "12", "h6_TB", "6", "h7_TB", "6", "h8_TB", "6",
+                    "h9_TB", "12", "h11_TB", "24", "h12_TB", "6", "h13_TB", "12" },
+            new string[0], new string[0], new string[0],
         };
 
         static readonly string[][] Lists =
         {
             new string[0], new string[0], new string[0], new[] { "NPS1_CB", "6 in Sch 40" }, new[] { "NPS2_CB", "8 in Sch 40" },
+            new string[0], new[] { "InletDevice_CB", "Diffuser" }, new string[0], new string[0], new string[0],
         };
 
-        static readonly string[] Buttons = { "Calculate1_btn", "Calculate2_btn", "Calculate3_btn", "Calculate4_btn", "Calculate5_btn" };
+        static readonly string[] Buttons = { "Calculate1_btn", "Calculate2_btn", "Calculate3_btn", "Calculate4_btn", "Calculate5_btn", "Calculate6_btn",
+            "Calculate7_btn", "Calculate8_btn", "Calculate9_btn", "Calculate10_btn" };
 
         /// <summary>Starts the program and runs the worked example through the given step.</summary>
         internal static Calc_Form Example(int steps)
@@ -122,6 +128,91 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
         {
             using (var form = Example(5))
                 Shows(form, "NDo2_TB", "8.625", "Tn2_TB", "0.322", "Vout_TB", "43.6898", "J2_TB", "767.0839", "Verify3_TB", "OK");
+        }
+
+        [Fact]
+        public void Step6_RetentionVolumesAndSettlingVelocities_WithAndWithoutThe10InPerMinLimit()
+        {
+            using (var form = Example(6))
+                Shows(form, "Vr1_TB", "30", "Vr2_TB", "50", "Vr3_TB", "75", "Vh_calc_TB", "5.3805", "Vhmax_TB", "10", "Vh_TB", "5.3805",
+                    "Vl_calc_TB", "17.9351", "Vlmax_TB", "10", "Vl_TB2", "10", "tl1_TB1", "10", "th1_TB1", "10");
+        }
+
+        [Fact]
+        public void InletDevice_FillsTheRecommendedDistances_TheFirstItemEmptiesThem()
+        {
+            using (var form = Example(6))
+            {
+                Assert.Null(Ui.Choose(form, "InletDevice_CB", "Diffuser"));
+                Shows(form, "h9_rec_TB", "12", "h11_rec_TB", "24");
+                Assert.Null(Ui.Choose(form, "InletDevice_CB", "Inlet device other than diffuser"));
+                Shows(form, "h9_rec_TB", "18.625", "h11_rec_TB", "36");
+                Assert.Null(Ui.Choose(form, "InletDevice_CB", "Select inlet device"));
+                Shows(form, "h9_rec_TB", "", "h11_rec_TB", "");
+            }
+        }
+
+        [Fact]
+        public void Step7_Levels()
+        {
+            using (var form = Example(7))
+                Shows(form, "h10_TB", "6.625", "ht1_TB", "6", "ht2_TB", "12", "ht3_TB", "24", "ht4_TB", "30", "ht5_TB", "30", "ht6_TB", "36",
+                    "ht7_TB", "42", "ht8_TB", "48", "ht9_TB", "63.3125", "NDo1_TB1", "6.625", "ht10_TB", "90.625", "ht11_TB", "96.625",
+                    "ht_TB", "108.625", "ht_TB1", "108.625", "ht_ft_TB", "9.0521");
+        }
+
+        [Fact]
+        public void Step7_WithNoInletDevice_AsksForOne()
+        {
+            using (var form = Example(6))
+            {
+                Assert.Contains("inlet device", Ui.Click(form, "Calculate7_btn"));
+                Shows(form, "ht1_TB", "");
+            }
+        }
+
+        [Fact]
+        public void Step8_LevelChecks()
+        {
+            using (var form = Example(8))
+                Shows(form, "ht3_TB1", "24", "V1_TB", "25.1327", "Verify4_TB", "Not OK", "h5_TB1", "12", "V2_TB", "12.5664", "Verify5_TB", "Not OK",
+                    "h14_TB", "18", "V3_TB", "18.8496", "Verify6_TB", "Not OK", "h5_TB2", "12", "ts1_TB", "2.2303", "Verify7_TB", "OK",
+                    "ht3_TB3", "24", "ts2_TB", "2.4", "Verify8_TB", "OK");
+        }
+
+        [Fact]
+        public void Step8_BeforeTheLevels_NamesTheEmptyBox()
+        {
+            using (var form = Example(6))
+            {
+                Assert.Contains("ht3_TB", Ui.Click(form, "Calculate8_btn"));
+                Shows(form, "V1_TB", "", "Verify4_TB", "");
+            }
+        }
+
+        [Fact]
+        public void Step9_OffNormalChecks()
+        {
+            using (var form = Example(9))
+            {
+                Shows(form, "ht4_TB1", "30", "Vl_TB1", "10", "ts3_TB", "3", "V4_TB", "31.4159", "Qh_TB1", "3", "tr3_TB", "10.472", "Verify9_TB", "OK",
+                    "h21_TB", "6", "Vh_TB1", "5.3805", "ts4_TB", "1.1151", "V6_TB", "6.2832", "Ql_TB1", "5", "tr4_TB", "1.2566", "Verify10_TB", "OK",
+                    "h22_TB", "18", "Vh_TB2", "5.3805", "ts5_TB", "3.3454", "V3_TB1", "18.8496", "Ql_TB2", "5", "tr5_TB", "3.7699", "Verify11_TB", "OK",
+                    "h23_TB", "6", "Vh_TB3", "5.3805", "ts6_TB", "1.1151", "V9_TB", "6.2832", "Ql_TB3", "5", "tr6_TB", "1.2566", "Verify12_TB", "OK");
+                Ui.Type(form, "Qh_TB", "30");
+                Assert.Null(Ui.Click(form, "Calculate9_btn"));
+                Shows(form, "tr3_TB", "1.0472", "Verify9_TB", "Not OK");
+            }
+        }
+
+        [Fact]
+        public void Step10_FinalDesign()
+        {
+            using (var form = Example(10))
+                Shows(form, "Di_TB2", "48", "Di_ft_TB", "4", "ht1_TB2", "6", "ht2_TB2", "12", "ht3_TB2", "24", "ht4_TB2", "30", "ht5_TB2", "30",
+                    "ht6_TB2", "36", "ht7_TB2", "42", "ht8_TB2", "48", "ht9_TB2", "63.3125", "ht10_TB2", "90.625", "ht11_TB2", "96.625",
+                    "NDo1_TB2", "6.625", "ht_TB2", "108.625", "ht_ft_TB2", "9.0521", "V1_TB2", "25.1327", "V2_TB2", "12.5664",
+                    "t21_TB2", "8.3776", "t22_TB2", "2.5133");
         }
 
         [Theory]

@@ -95,32 +95,10 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
         }
 
         [Fact]
-        public void Step3_WithDiLeftAt0_AsksForTheDiameter()
-        {
-            using (var form = Example(2))
-            {
-                Assert.Equal("0", Ui.Text(form, "Di_TB"));
-                Assert.Contains("diameter", Ui.Click(form, "Calculate3_btn"));
-                Shows(form, "Vl_TB", "", "Verify1_TB", "");
-            }
-        }
-
-        [Fact]
         public void Step4_InletNozzle()
         {
             using (var form = Example(4))
                 Shows(form, "NDo1_TB", "6.625", "Tn1_TB", "0.28", "Vin_TB", "76.3188", "J1_TB", "34947.3997", "Verify2_TB", "Not OK");
-        }
-
-        [Fact]
-        public void Step4_WithNoSizeChosen_AsksForOne()
-        {
-            using (var form = Example(3))
-            {
-                Ui.Type(form, "J1_Limit_TB", "1000");
-                Assert.Contains("nozzle size", Ui.Click(form, "Calculate4_btn"));
-                Shows(form, "Vin_TB", "");
-            }
         }
 
         [Fact]
@@ -162,32 +140,12 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
         }
 
         [Fact]
-        public void Step7_WithNoInletDevice_AsksForOne()
-        {
-            using (var form = Example(6))
-            {
-                Assert.Contains("inlet device", Ui.Click(form, "Calculate7_btn"));
-                Shows(form, "ht1_TB", "");
-            }
-        }
-
-        [Fact]
         public void Step8_LevelChecks()
         {
             using (var form = Example(8))
                 Shows(form, "ht3_TB1", "24", "V1_TB", "25.1327", "Verify4_TB", "Not OK", "h5_TB1", "12", "V2_TB", "12.5664", "Verify5_TB", "Not OK",
                     "h14_TB", "18", "V3_TB", "18.8496", "Verify6_TB", "Not OK", "h5_TB2", "12", "ts1_TB", "2.2303", "Verify7_TB", "OK",
                     "ht3_TB3", "24", "ts2_TB", "2.4", "Verify8_TB", "OK");
-        }
-
-        [Fact]
-        public void Step8_BeforeTheLevels_NamesTheEmptyBox()
-        {
-            using (var form = Example(6))
-            {
-                Assert.Contains("ht3_TB", Ui.Click(form, "Calculate8_btn"));
-                Shows(form, "V1_TB", "", "Verify4_TB", "");
-            }
         }
 
         [Fact]
@@ -213,6 +171,20 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
                     "ht6_TB2", "36", "ht7_TB2", "42", "ht8_TB2", "48", "ht9_TB2", "63.3125", "ht10_TB2", "90.625", "ht11_TB2", "96.625",
                     "NDo1_TB2", "6.625", "ht_TB2", "108.625", "ht_ft_TB2", "9.0521", "V1_TB2", "25.1327", "V2_TB2", "12.5664",
                     "t21_TB2", "8.3776", "t22_TB2", "2.5133");
+        }
+
+        [Theory]
+        [InlineData(2, "Calculate3_btn", "diameter, Di.", "Vl_TB")]
+        [InlineData(3, "Calculate4_btn", "nozzle size", "Vin_TB")]
+        [InlineData(6, "Calculate7_btn", "inlet device", "ht1_TB")]
+        [InlineData(6, "Calculate8_btn", "ht3_TB", "V1_TB")]
+        public void AStepMissingWhatItNeeds_AsksForIt_AndComputesNothing(int steps, string button, string asked, string result)
+        {
+            using (var form = Example(steps))
+            {
+                Assert.Contains(asked, Ui.Click(form, button));
+                Shows(form, result, "");
+            }
         }
 
         [Theory]

@@ -273,13 +273,13 @@ namespace ThreePhaseVerticalSepSizingTrial
             // 
             // saveFileDialog1
             // 
-            this.saveFileDialog1.Filter = "fileType|\".mwpf";
+            this.saveFileDialog1.Filter = "fileType|*.mwpf";
             this.saveFileDialog1.FileOk += new System.ComponentModel.CancelEventHandler(this.saveFileDialog1_FileOk);
             // 
             // openFileDialog1
             // 
             this.openFileDialog1.FileName = "openFileDialog1";
-            this.openFileDialog1.Filter = "fileType|\".mwpf";
+            this.openFileDialog1.Filter = "fileType|*.mwpf";
             // 
             // printDialog2
             // 

@@ -61,8 +61,28 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
                 .SelectMany(m => m.DropDownItems.Cast<ToolStripItem>()).Single(i => i.Name == name).PerformClick();
         }
 
-        /// <summary>Raises a protected On* method of a control, so that its wired handlers run.</summary>
-        public static void Raise(Control control, string method, EventArgs e)
+        /// <summary>A private component of the form that is no control, such as a dialog.</summary>
+        public static T Component<T>(Form form, string name)
+        {
+            return (T)typeof(Calc_Form).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>Every text box and list of the form with its text, one "name=text" a line.</summary>
+        public static string Snapshot(Control parent)
+        {
+            return string.Concat(parent.Controls.Cast<Control>().Select(c =>
+                (c is TextBox || c is ComboBox ? c.Name + "=" + c.Text + "\n" : "") + Snapshot(c)));
+        }
+
+        /// <summary>Answers an open or save dialog: types the file name and presses its Open or Save button.</summary>
+        public static void AnswerFileDialog(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)dialog.AcceptButton).PerformClick();
+        }
+
+        /// <summary>Raises a protected On* method of a control or component, so that its wired handlers run.</summary>
+        public static void Raise(object control, string method, EventArgs e)
         {
             control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
                 .Invoke(control, new object[] { e });

@@ -810,7 +810,7 @@ namespace ThreePhaseVerticalSepSizingTrial
                 e.HasMorePages = false;
             }
 
-            page = page + 1;
+            page = e.HasMorePages ? page + 1 : 1;
 
         }
          

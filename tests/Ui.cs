@@ -38,14 +38,17 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
             Find<Control>(form, name).Text = text;
         }
 
-        /// <summary>Clicks a button on its sheet; returns the text of a message box it showed (closed), else null.</summary>
-        public static string Click(Form form, string name)
+        /// <summary>
+        /// Clicks a button on its sheet; returns the text of a message box it showed, else null.
+        /// A window it opens is closed, after answer (if any) has acted on it.
+        /// </summary>
+        public static string Click(Form form, string name, Action<Form> answer = null)
         {
             var button = Find<Button>(form, name);
             var sheet = button.Parent as TabPage;
             if (sheet != null)
                 ((TabControl)sheet.Parent).SelectedTab = sheet;
-            return Modal(form, () => button.PerformClick());
+            return Modal(form, () => button.PerformClick(), answer);
         }
 
         /// <summary>Chooses an item of a list; returns the text of a message box it showed, else null.</summary>

@@ -23,7 +23,7 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
 
         static void Open(Calc_Form form, string path)
         {
-            Ui.Modal(form, () => Ui.Menu(form, "openToolStripMenuItem"), dialog => Ui.AnswerFileDialog(dialog, path));
+            Ui.Modal(() => Ui.Menu(form, "openToolStripMenuItem"), dialog => Ui.AnswerFileDialog(dialog, path));
         }
 
         [Fact]
@@ -43,7 +43,7 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
                 Assert.Equal("Diffuser", (string)file.Element("InletDevice_CB"));
                 Assert.Null(file.Element("rho_l_TB"));
                 Assert.Null(file.Element("rho_g_TB"));
-                Assert.Equal(1, file.Elements("Pg_TB").Count());
+                Assert.Single(file.Elements("Pg_TB"));
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using ThreePhaseVerticalSepSizingTrial;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -48,14 +47,14 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
             var sheet = button.Parent as TabPage;
             if (sheet != null)
                 ((TabControl)sheet.Parent).SelectedTab = sheet;
-            return Modal(form, () => button.PerformClick(), answer);
+            return Modal(() => button.PerformClick(), answer);
         }
 
         /// <summary>Chooses an item of a list; returns the text of a message box it showed, else null.</summary>
         public static string Choose(Form form, string name, string item)
         {
             var list = Find<ComboBox>(form, name);
-            return Modal(form, () => list.SelectedIndex = list.FindStringExact(item));
+            return Modal(() => list.SelectedIndex = list.FindStringExact(item));
         }
 
         public static void Menu(Form form, string name)
@@ -92,16 +91,17 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
         }
 
         /// <summary>
-        /// Runs an action that may open a modal window; a timer closes the first one that opens,
+        /// Runs an action that may open a modal window; a timer closes the first new one that opens,
         /// after answer (if any) has acted on it. Returns the message box text, or null if none opened.
         /// </summary>
-        public static string Modal(Form owner, Action action, Action<Form> answer = null)
+        public static string Modal(Action action, Action<Form> answer = null)
         {
             string seen = null;
+            var shown = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != owner && f.Visible && f.Modal);
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !shown.Contains(f) && f.Visible && f.Modal);
                 if (dialog == null) return;
                 timer.Stop();
                 var text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);

@@ -40,20 +40,30 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
             }
         }
 
-        [Fact]
-        public void Enter_MovesTheFocusToTheNextControl_OtherKeysDoNot()
+        [Theory]
+        [InlineData("Input1Tab", "Client_TB Description_TB ProjectName_TB ProjectNumber_TB DesignedBy_TB Date_TB Pg_TB Pa_TB Tf_TB Qgs_TB MW_TB Z_TB mu_g_TB Ql_TB rho_l_TB mu_l_TB Qh_TB rho_h_TB mu_h_TB rho_m_TB Calculate1_btn")]
+        [InlineData("Input2Tab", "K_TB Da_TB Calculate2_btn", "Di_TB Calculate3_btn", "NPS1_CB J1_Limit_TB Calculate4_btn")]
+        [InlineData("Input3Tab", "J2_Limit_TB Calculate5_btn", "th1_TB th2_TB th3_TB tl1_TB tl2_TB tl3_TB tl4_TB Dph_TB Dpl_TB Calculate6_btn")]
+        [InlineData("Input4Tab", "h1_TB h2_TB h3_TB h4_TB h5_TB h6_TB h7_TB h8_TB InletDevice_CB h9_TB h11_TB h12_TB h13_TB Calculate7_btn")]
+        public void Enter_MovesDownTheSheetToTheStepsCalculateButton_OtherKeysDoNot(string sheet, params string[] chains)
         {
             using (var form = Ui.Start())
             {
-                var pg = Ui.Find<TextBox>(form, "Pg_TB");
-                pg.Focus();
-                Ui.Raise(pg, "OnKeyDown", new KeyEventArgs(Keys.A));
-                Assert.Same(pg, form.ActiveControl);
-                Ui.Raise(pg, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-                Assert.Equal("Pa_TB", form.ActiveControl.Name);
-                var list = Ui.Find<ComboBox>(form, "NPS1_CB");
-                Ui.Raise(list, "OnKeyDown", new KeyEventArgs(Keys.Enter));
-                Assert.NotSame(list, form.ActiveControl);
+                Ui.Find<TabControl>(form, "tabControl1").SelectedTab = Ui.Find<TabPage>(form, sheet);
+                foreach (var chain in chains)
+                {
+                    var stops = chain.Split(' ');
+                    Ui.Find<Control>(form, stops[0]).Focus();
+                    for (int i = 1; i < stops.Length; i++)
+                    {
+                        var box = form.ActiveControl;
+                        Assert.Equal(stops[i - 1], box.Name);
+                        Ui.Raise(box, "OnKeyDown", new KeyEventArgs(Keys.A));
+                        Assert.Same(box, form.ActiveControl);
+                        Ui.Raise(box, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                    }
+                    Assert.Equal(stops[stops.Length - 1], form.ActiveControl.Name);
+                }
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Linq;
@@ -21,8 +22,16 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
                 var printed = new List<bool>();
                 document.PrintPage += (s, e) => (document.PrintController is StandardPrintController ? printed : previewed).Add(e.HasMorePages);
                 var eight = new[] { true, true, true, true, true, true, true, false };
+                // The preview draws its sheets when it first paints, which a slow machine may not have done yet.
+                Action drawn = () =>
+                {
+                    var deadline = DateTime.Now.AddSeconds(20);
+                    while (previewed.Count < eight.Length && DateTime.Now < deadline)
+                        Application.DoEvents();
+                };
                 Ui.Click(form, "Print_Button", preview =>
                 {
+                    drawn();
                     var bar = preview.Controls.OfType<ToolBar>().Single();
                     Ui.Raise(bar, "OnButtonClick", new ToolBarButtonClickEventArgs(bar.Buttons.Cast<ToolBarButton>().Single(b => b.ToolTipText == "Print")));
                     preview.Close();
@@ -30,7 +39,7 @@ namespace ThreePhaseVerticalSepSizingTrial.Tests
                 Assert.Equal(eight, previewed);
                 Assert.Equal(eight, printed);
                 previewed.Clear();
-                Ui.Click(form, "Print_Button");
+                Ui.Click(form, "Print_Button", preview => { drawn(); preview.Close(); });
                 Assert.Equal(eight, previewed);
             }
         }

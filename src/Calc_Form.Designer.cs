@@ -19,6 +19,7 @@ namespace ThreePhaseVerticalSepSizingTrial
             Font p5 = new Font("Arial", 18, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Pixel);
             Font p6 = new Font("Arial", 20, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Pixel);
             Font p7 = new Font("Arial", 16, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Pixel);
+            Font p8 = new Font("Times new roman", 12, FontStyle.Bold);
 
             if (page == 1)
             {
@@ -26,7 +27,7 @@ namespace ThreePhaseVerticalSepSizingTrial
                 e.Graphics.DrawString(line, p1, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPVSS_Label.Text, p6, Brushes.Black, new Point(415, 60));
 
-                e.Graphics.DrawString("Sheet 1 of 8", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 1 of 8", p8, Brushes.Black, 670, 90);
                 
                 e.Graphics.DrawString(Version_RTB.Text, p4, Brushes.Black, new Point(500, 120));
 
@@ -129,7 +130,7 @@ namespace ThreePhaseVerticalSepSizingTrial
             {
                 e.Graphics.DrawString(line, p1, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPVSS_Label.Text, p6, Brushes.Black, new Point(415, 60));
-                e.Graphics.DrawString("Sheet 2 of 8", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 2 of 8", p8, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, p4, Brushes.Black, new Point(500, 120));
 
                 e.Graphics.DrawString(Step2_Label.Text, p1, Brushes.Black, new Point(80, 140));
@@ -234,7 +235,7 @@ namespace ThreePhaseVerticalSepSizingTrial
             {
                 e.Graphics.DrawString(line, p1, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPVSS_Label.Text, p6, Brushes.Black, new Point(415, 60));
-                e.Graphics.DrawString("Sheet 3 of 8", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 3 of 8", p8, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, p4, Brushes.Black, new Point(500, 120));
 
                 e.Graphics.DrawString(Step6_Label.Text, p1, Brushes.Black, new Point(80, 140));
@@ -350,7 +351,7 @@ namespace ThreePhaseVerticalSepSizingTrial
             {
                 e.Graphics.DrawString(line, p1, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPVSS_Label.Text, p6, Brushes.Black, new Point(415, 60));
-                e.Graphics.DrawString("Sheet 4 of 8", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 4 of 8", p8, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, p4, Brushes.Black, new Point(500, 120));
 
                 e.Graphics.DrawString(h13_Label.Text, p2, Brushes.Black, new Point(80, 180));
@@ -463,7 +464,7 @@ namespace ThreePhaseVerticalSepSizingTrial
             {
                 e.Graphics.DrawString(line, p1, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPVSS_Label.Text, p6, Brushes.Black, new Point(415, 60));
-                e.Graphics.DrawString("Sheet 5 of 8", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 5 of 8", p8, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, p4, Brushes.Black, new Point(500, 120));
 
                 e.Graphics.DrawString(Step8_3_Label.Text, p7, Brushes.Black, new Point(80, 120));
@@ -580,7 +581,7 @@ namespace ThreePhaseVerticalSepSizingTrial
             {
                 e.Graphics.DrawString(line, p1, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPVSS_Label.Text, p6, Brushes.Black, new Point(415, 60));
-                e.Graphics.DrawString("Sheet 6 of 8", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 6 of 8", p8, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, p4, Brushes.Black, new Point(500, 120));
 
                 e.Graphics.DrawString(Step9_2_Label.Text, p7, Brushes.Black, new Point(80, 160));
@@ -677,7 +678,7 @@ namespace ThreePhaseVerticalSepSizingTrial
              {
                 e.Graphics.DrawString(line, p1, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPVSS_Label.Text, p6, Brushes.Black, new Point(415, 60));
-                e.Graphics.DrawString("Sheet 7 of 8", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 7 of 8", p8, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, p4, Brushes.Black, new Point(500, 120));
 
                 e.Graphics.DrawString(Step10_Label.Text, p1, Brushes.Black, new Point(80, 120));
@@ -778,7 +779,7 @@ namespace ThreePhaseVerticalSepSizingTrial
             {
                 e.Graphics.DrawString(line, p1, Brushes.Black, new Point(80, 80));
                 e.Graphics.DrawString(TPVSS_Label.Text, p6, Brushes.Black, new Point(415, 60));
-                e.Graphics.DrawString("Sheet 8 of 8", new Font("Times new roman", 12, FontStyle.Bold), Brushes.Black, 670, 90);
+                e.Graphics.DrawString("Sheet 8 of 8", p8, Brushes.Black, 670, 90);
                 e.Graphics.DrawString(Version_RTB.Text, p4, Brushes.Black, new Point(500, 120));
 
                 
@@ -811,6 +812,8 @@ namespace ThreePhaseVerticalSepSizingTrial
             }
 
             page = e.HasMorePages ? page + 1 : 1;
+
+            p.Dispose(); p1.Dispose(); p2.Dispose(); p3.Dispose(); p4.Dispose(); p5.Dispose(); p6.Dispose(); p7.Dispose(); p8.Dispose();
 
         }
          

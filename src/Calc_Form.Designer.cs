@@ -418,7 +418,7 @@ namespace ThreePhaseVerticalSepSizingTrial
 
                 e.Graphics.DrawString(ht_ft_Label.Text, p2, Brushes.Black, new Point(80, 660));
                 e.Graphics.DrawString(ht_ft_TB.Text, p2, Brushes.Black, new Point(650, 660));
-                e.Graphics.DrawString(in_Label.Text, p2, Brushes.Black, new Point(730, 660));
+                e.Graphics.DrawString(ft_Label.Text, p2, Brushes.Black, new Point(730, 660));
 
                 e.Graphics.DrawString(Step8_Label.Text, p1, Brushes.Black, new Point(80, 700));
 
@@ -761,7 +761,7 @@ namespace ThreePhaseVerticalSepSizingTrial
                 e.Graphics.DrawString(V2_TB2.Text, p2, Brushes.Black, new Point(530, 760));
                 e.Graphics.DrawString(ft3_Label.Text, p2, Brushes.Black, new Point(630, 760));
 
-                e.Graphics.DrawString(Step10_3_Label.Text, p7, Brushes.Black, new Point(80, 790));
+                e.Graphics.DrawString(Step10_4_Label.Text, p7, Brushes.Black, new Point(80, 790));
 
                 e.Graphics.DrawString(t21_Label2.Text, p2, Brushes.Black, new Point(80, 820));
                 e.Graphics.DrawString(t21_TB2.Text, p2, Brushes.Black, new Point(530, 820));

@@ -14,9 +14,7 @@ namespace ThreePhaseVerticalSepSizingTrial
   
             Font p1 = new Font("Arial", 19, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Pixel);
             Font p2 = new Font("Arial", 16, FontStyle.Bold, GraphicsUnit.Pixel);
-            Font p3 = new Font("Arial", 13, FontStyle.Bold, GraphicsUnit.Pixel);
             Font p4 = new Font("Arial", 14, FontStyle.Bold, GraphicsUnit.Pixel);
-            Font p5 = new Font("Arial", 18, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Pixel);
             Font p6 = new Font("Arial", 20, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Pixel);
             Font p7 = new Font("Arial", 16, FontStyle.Bold | FontStyle.Underline, GraphicsUnit.Pixel);
             Font p8 = new Font("Times new roman", 12, FontStyle.Bold);
@@ -813,7 +811,7 @@ namespace ThreePhaseVerticalSepSizingTrial
 
             page = e.HasMorePages ? page + 1 : 1;
 
-            p.Dispose(); p1.Dispose(); p2.Dispose(); p3.Dispose(); p4.Dispose(); p5.Dispose(); p6.Dispose(); p7.Dispose(); p8.Dispose();
+            p.Dispose(); p1.Dispose(); p2.Dispose(); p4.Dispose(); p6.Dispose(); p7.Dispose(); p8.Dispose();
 
         }
          

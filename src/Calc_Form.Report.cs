@@ -7,7 +7,7 @@ namespace ThreePhaseVerticalSepSizingTrial
         private void printDocument2_PrintPage(System.Object sender, System.Drawing.Printing.PrintPageEventArgs e)
          {
 
-            Pen p = new Pen(Color.FromArgb(255, 0, 0, 0), 5);
+            Pen p = new Pen(Color.Black, 5);
             e.Graphics.DrawRectangle(p, 50, 50, 750, 1000); //margin 
              
             string line = "Report";
